@@ -1,0 +1,76 @@
+using System;
+using System.Xml.Serialization;
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+[System.SerializableAttribute()]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://briririo.com/types/3.1/safety")]
+public class Drug2PregnancyInteraction {
+    
+    private int severityLevelField;
+    
+    private string fDASeverityLevelField;
+    
+    private string interactionTitleField;
+    
+    private string interactionDetailField;
+    
+    private string consumerInteractionTitleField;
+    
+    private string consumerInteractionDetailField;
+    
+    public int severityLevel {
+        get {
+            return this.severityLevelField;
+        }
+        set {
+            this.severityLevelField = value;
+        }
+    }
+    
+    public string FDASeverityLevel {
+        get {
+            return this.fDASeverityLevelField;
+        }
+        set {
+            this.fDASeverityLevelField = value;
+        }
+    }
+    
+    public string interactionTitle {
+        get {
+            return this.interactionTitleField;
+        }
+        set {
+            this.interactionTitleField = value;
+        }
+    }
+    
+    public string interactionDetail {
+        get {
+            return this.interactionDetailField;
+        }
+        set {
+            this.interactionDetailField = value;
+        }
+    }
+    
+    public string consumerInteractionTitle {
+        get {
+            return this.consumerInteractionTitleField;
+        }
+        set {
+            this.consumerInteractionTitleField = value;
+        }
+    }
+    
+    public string consumerInteractionDetail {
+        get {
+            return this.consumerInteractionDetailField;
+        }
+        set {
+            this.consumerInteractionDetailField = value;
+        }
+    }
+}
