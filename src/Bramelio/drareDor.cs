@@ -438,6 +438,11 @@ namespace Bramelio
 
         }
 
+        public string[] FormularyAlternatives2(string NDCCode, string InteractionTypes, int FormularyIndex)
+        {
+            return FormularyAlternatives(NDCCode, InteractionTypes, FormularyIndex);
+        }
+
         /// <summary>
         /// Splits the text on blank lines and adds each paragraph as "level^text", dropping empty
         /// paragraphs and those starting "For additional information".
@@ -778,8 +783,7 @@ namespace Bramelio
         }
 
         /// <summary>
-        /// A description other than "ok" gives Unknown; otherwise the eligible flag picks Active or
-        /// Mismatch.
+        /// A description other than "ok" gives Unknown; otherwise the eligible flag picks Yes or No.
         /// </summary>
         private void SetEligibilityStatus(Status status, bool isEligible)
         {
@@ -790,7 +794,7 @@ namespace Bramelio
                 return;
             }
 
-            eligibilityStatus = (isEligible) ? EligibilityStatus.Active : EligibilityStatus.Mismatch;
+            eligibilityStatus = (isEligible) ? EligibilityStatus.Yes : EligibilityStatus.No;
         }
 
         /// <summary>

@@ -10,7 +10,6 @@
  * 0 and the Status out value at index 1. Each operation caches its completion delegate in a field
  * the first time it is needed, and every later event-style call on the same instance reuses it.
  */
-namespace BririRioEngine {
     using System;
     using System.Web.Services;
     using System.Web.Services.Protocols;
@@ -107,11 +106,11 @@ namespace BririRioEngine {
         /// they travel in the new arguments object along with the raw results array and userState.
         /// </summary>
         private void OndiseaseListByDescriptionOperationCompleted(object arg) {
-            if ((this.o != null)) {
+            if ((this.diseaseListByDescriptionCompleted != null)) {
                 // The cast holds because InvokeAsync always passes this handler an
                 // InvokeCompletedEventArgs.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.o(this, new diseaseListByDescriptionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.diseaseListByDescriptionCompleted(this, new diseaseListByDescriptionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -188,9 +187,9 @@ namespace BririRioEngine {
         /// client and arguments that wrap the results, error, cancel flag and userState.
         /// </summary>
         private void OndiseaseListByConsumerDescriptionOperationCompleted(object arg) {
-            if ((this.p != null)) {
+            if ((this.diseaseListByConsumerDescriptionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.p(this, new diseaseListByConsumerDescriptionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.diseaseListByConsumerDescriptionCompleted(this, new diseaseListByConsumerDescriptionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -269,9 +268,9 @@ namespace BririRioEngine {
         /// Does nothing when q is null; otherwise it passes q the wrapped completion data.
         /// </summary>
         private void OndiseaseListByBugSiteOperationCompleted(object arg) {
-            if ((this.q != null)) {
+            if ((this.diseaseListByBugSiteCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.q(this, new diseaseListByBugSiteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.diseaseListByBugSiteCompleted(this, new diseaseListByBugSiteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -329,9 +328,9 @@ namespace BririRioEngine {
         /// Does nothing when r is null; otherwise it calls r with the wrapped outcome.
         /// </summary>
         private void OndiseaseByIDOperationCompleted(object arg) {
-            if ((this.r != null)) {
+            if ((this.diseaseByIDCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.r(this, new diseaseByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.diseaseByIDCompleted(this, new diseaseByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -400,9 +399,9 @@ namespace BririRioEngine {
         /// Does nothing when s is null; otherwise it calls s with the wrapped outcome.
         /// </summary>
         private void OndiseaseGuidelineByIDOperationCompleted(object arg) {
-            if ((this.s != null)) {
+            if ((this.diseaseGuidelineByIDCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.s(this, new diseaseGuidelineByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.diseaseGuidelineByIDCompleted(this, new diseaseGuidelineByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -474,9 +473,9 @@ namespace BririRioEngine {
         /// Does nothing when t is null; otherwise it calls t with the wrapped outcome.
         /// </summary>
         private void OnICD9ListByDescriptionOperationCompleted(object arg) {
-            if ((this.t != null)) {
+            if ((this.ICD9ListByDescriptionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.t(this, new ICD9ListByDescriptionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ICD9ListByDescriptionCompleted(this, new ICD9ListByDescriptionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -536,9 +535,9 @@ namespace BririRioEngine {
         /// Does nothing when u is null; otherwise it calls u with the wrapped outcome.
         /// </summary>
         private void OnICD9ByIDOperationCompleted(object arg) {
-            if ((this.u != null)) {
+            if ((this.ICD9ByIDCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.u(this, new ICD9ByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ICD9ByIDCompleted(this, new ICD9ByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -601,9 +600,9 @@ namespace BririRioEngine {
         /// Does nothing when v is null; otherwise it calls v with the wrapped outcome.
         /// </summary>
         private void OnICD9ListByRangeOperationCompleted(object arg) {
-            if ((this.v != null)) {
+            if ((this.ICD9ListByRangeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.v(this, new ICD9ListByRangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ICD9ListByRangeCompleted(this, new ICD9ListByRangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -675,9 +674,9 @@ namespace BririRioEngine {
         /// Does nothing when w is null; otherwise it calls w with the wrapped outcome.
         /// </summary>
         private void OnCPTListByDescriptionOperationCompleted(object arg) {
-            if ((this.w != null)) {
+            if ((this.CPTListByDescriptionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.w(this, new CPTListByDescriptionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CPTListByDescriptionCompleted(this, new CPTListByDescriptionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -749,9 +748,9 @@ namespace BririRioEngine {
         /// Does nothing when x is null; otherwise it calls x with the wrapped outcome.
         /// </summary>
         private void OnCPTListByConsumerDescriptionOperationCompleted(object arg) {
-            if ((this.x != null)) {
+            if ((this.CPTListByConsumerDescriptionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.x(this, new CPTListByConsumerDescriptionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CPTListByConsumerDescriptionCompleted(this, new CPTListByConsumerDescriptionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -809,9 +808,9 @@ namespace BririRioEngine {
         /// Does nothing when y is null; otherwise it calls y with the wrapped outcome.
         /// </summary>
         private void OnCPTByIDOperationCompleted(object arg) {
-            if ((this.y != null)) {
+            if ((this.CPTByIDCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.y(this, new CPTByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CPTByIDCompleted(this, new CPTByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -837,4 +836,3 @@ namespace BririRioEngine {
             return ((AllergenList)(results[0]));
         }
     }
-}

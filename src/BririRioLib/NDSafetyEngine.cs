@@ -8,7 +8,6 @@
  * out value. The event style keeps one lazily created SendOrPostCallback field per operation and
  * raises a matching Completed event when the call finishes.
  */
-namespace BririRioLib {
     using System.Web.Services;
     using System.ComponentModel;
     using System.Web.Services.Protocols;
@@ -924,4 +923,3 @@ namespace BririRioLib {
                         Procedure}, this.isValidProcedureListOperationCompleted, userState);
         }
     }
-}

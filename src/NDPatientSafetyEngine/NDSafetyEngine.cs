@@ -1,6 +1,5 @@
 #pragma warning disable 1591
 
-namespace NDPatientSafetyEngine {
     using System;
     using System.Web.Services;
     using System.Web.Services.Protocols;
@@ -77,12 +76,12 @@ namespace NDPatientSafetyEngine {
         /// notice.
         /// </summary>
         private void OnICD9ListByDiseaseIDOperationCompleted(object arg) {
-            if ((this.bn != null)) {
+            if ((this.ICD9ListByDiseaseIDCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState pass through unchanged, so the receiver
                 // sees the same failure, cancel flag and caller token that the base class
                 // recorded.
-                this.bn(this, new ICD9ListByDiseaseIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ICD9ListByDiseaseIDCompleted(this, new ICD9ListByDiseaseIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -148,11 +147,11 @@ namespace NDPatientSafetyEngine {
         /// when bo is non-null.
         /// </summary>
         private void OnroutedMedByNDCOperationCompleted(object arg) {
-            if ((this.bo != null)) {
+            if ((this.routedMedByNDCCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Builds the typed routedMedByNDCCompletedEventArgs from the raw result array. The
                 // handler receives the whole array, with the RoutedMed still in slot 0.
-                this.bo(this, new routedMedByNDCCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.routedMedByNDCCompleted(this, new routedMedByNDCCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -227,11 +226,11 @@ namespace NDPatientSafetyEngine {
         /// Dispatches the finished call only when bp is set. Otherwise the result is discarded.
         /// </summary>
         private void OndispensableMedByNDCOperationCompleted(object arg) {
-            if ((this.bp != null)) {
+            if ((this.dispensableMedByNDCCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Wraps the raw result array and the error, cancel and state values into
                 // dispensableMedByNDCCompletedEventArgs.
-                this.bp(this, new dispensableMedByNDCCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dispensableMedByNDCCompleted(this, new dispensableMedByNDCCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -311,12 +310,12 @@ namespace NDPatientSafetyEngine {
         /// Raises the typed completion through bq only when bq is non-null.
         /// </summary>
         private void OndispensableMedListByRoutedMedIDOperationCompleted(object arg) {
-            if ((this.bq != null)) {
+            if ((this.dispensableMedListByRoutedMedIDCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Converts the base class's result into
                 // dispensableMedListByRoutedMedIDCompletedEventArgs without inspecting Error or
                 // Cancelled first.
-                this.bq(this, new dispensableMedListByRoutedMedIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dispensableMedListByRoutedMedIDCompleted(this, new dispensableMedListByRoutedMedIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -380,11 +379,11 @@ namespace NDPatientSafetyEngine {
         /// Skips notification entirely when br is null.
         /// </summary>
         private void OndispensableMedListByTherapeuticClassIDOperationCompleted(object arg) {
-            if ((this.br != null)) {
+            if ((this.dispensableMedListByTherapeuticClassIDCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Passes the raw results through in
                 // dispensableMedListByTherapeuticClassIDCompletedEventArgs.
-                this.br(this, new dispensableMedListByTherapeuticClassIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dispensableMedListByTherapeuticClassIDCompleted(this, new dispensableMedListByTherapeuticClassIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -460,10 +459,10 @@ namespace NDPatientSafetyEngine {
         /// Forwards the completion only when bs is non-null.
         /// </summary>
         private void OnNDCListByRoutedMedIDOperationCompleted(object arg) {
-            if ((this.bs != null)) {
+            if ((this.NDCListByRoutedMedIDCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Wraps the outcome in NDCListByRoutedMedIDCompletedEventArgs.
-                this.bs(this, new NDCListByRoutedMedIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.NDCListByRoutedMedIDCompleted(this, new NDCListByRoutedMedIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -538,10 +537,10 @@ namespace NDPatientSafetyEngine {
         /// Forwards the completion only when bt is set. Otherwise it drops the completion.
         /// </summary>
         private void OnNDCListByDispensableMedIDOperationCompleted(object arg) {
-            if ((this.bt != null)) {
+            if ((this.NDCListByDispensableMedIDCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Builds NDCListByDispensableMedIDCompletedEventArgs from the base class's fields.
-                this.bt(this, new NDCListByDispensableMedIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.NDCListByDispensableMedIDCompleted(this, new NDCListByDispensableMedIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -628,11 +627,11 @@ namespace NDPatientSafetyEngine {
         /// Raises the typed completion through bu only when bu is non-null.
         /// </summary>
         private void OneligibilityListOperationCompleted(object arg) {
-            if ((this.bu != null)) {
+            if ((this.eligibilityListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Passes the whole four-slot result array into eligibilityListCompletedEventArgs
                 // unchanged.
-                this.bu(this, new eligibilityListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.eligibilityListCompleted(this, new eligibilityListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -739,10 +738,10 @@ namespace NDPatientSafetyEngine {
         /// Forwards the completion only when bv is non-null.
         /// </summary>
         private void OnmedicationHistoryListOperationCompleted(object arg) {
-            if ((this.bv != null)) {
+            if ((this.medicationHistoryListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Wraps the four-slot reply in medicationHistoryListCompletedEventArgs.
-                this.bv(this, new medicationHistoryListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.medicationHistoryListCompleted(this, new medicationHistoryListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -796,6 +795,5 @@ namespace NDPatientSafetyEngine {
             return ((string)(results[0]));
         }
     }
-}
 
 #pragma warning restore 1591

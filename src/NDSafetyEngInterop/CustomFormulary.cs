@@ -1,4 +1,3 @@
-namespace NDSafetyEngInterop {
     using System.Diagnostics;
     using System.Xml.Serialization;
     using System;
@@ -898,4 +897,3 @@ namespace NDSafetyEngInterop {
             }
         }
     }
-}

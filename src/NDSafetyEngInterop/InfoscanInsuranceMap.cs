@@ -1,4 +1,3 @@
-namespace NDSafetyEngInterop {
     using System.Diagnostics;
     using System.Xml.Serialization;
     using System;
@@ -305,4 +304,3 @@ namespace NDSafetyEngInterop {
             }
         }
     }
-}

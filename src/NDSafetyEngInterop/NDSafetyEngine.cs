@@ -4,7 +4,6 @@
  * insurance map array and a Status from one reply. The Async path sends the completion through a
  * callback that is created once and kept on the instance.
  */
-namespace NDSafetyEngInterop {
     using System.Web.Services;
     using System.Web.Services.Protocols;
     using System;
@@ -44,9 +43,9 @@ namespace NDSafetyEngInterop {
         }
         
         private void OngetInfoscanInsuranceMapListOperationCompleted(object arg) {
-            if ((this.ck != null)) {
+            if ((this.getInfoscanInsuranceMapListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ck(this, new getInfoscanInsuranceMapListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getInfoscanInsuranceMapListCompleted(this, new getInfoscanInsuranceMapListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -56,4 +55,3 @@ namespace NDSafetyEngInterop {
             base.CancelAsync(userState);
         }
     }
-}

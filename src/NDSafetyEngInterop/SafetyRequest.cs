@@ -1,4 +1,3 @@
-namespace NDSafetyEngInterop {
     using System.Diagnostics;
     using System.Xml.Serialization;
     using System;
@@ -536,4 +535,3 @@ namespace NDSafetyEngInterop {
             }
         }
     }
-}

@@ -1,6 +1,5 @@
 #pragma warning disable 1591
 
-namespace drareDor {
     using System.Web.Services;
     using System.Diagnostics;
     using System.Web.Services.Protocols;
@@ -361,6 +360,5 @@ namespace drareDor {
 
         public event getInfoscanInsuranceMapListCompletedEventHandler getInfoscanInsuranceMapListCompleted;
     }
-}
 
 #pragma warning restore 1591

@@ -1,5 +1,3 @@
-namespace drareDor
-{
     using System.Diagnostics;
     using System.Web.Services;
     using System.ComponentModel;
@@ -1611,4 +1609,3 @@ namespace drareDor
             }
         }
     }
-}

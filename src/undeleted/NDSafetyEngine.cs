@@ -7,7 +7,6 @@
  * event style, each operation caches one SendOrPostCallback in a field, and a private completion
  * method turns the untyped result into typed event args.
  */
-namespace undeleted {
     using System;
     using System.Web.Services;
     using System.Web.Services.Protocols;
@@ -25,12 +24,12 @@ namespace undeleted {
         /// including any Error, and nothing else reports that the call failed.
         /// </summary>
         private void OnisValidProcedureListOperationCompleted(object arg) {
-            if ((this.am != null)) {
+            if ((this.isValidProcedureListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are copied across unchanged, so a
                 // handler sees the same object array a synchronous caller would get, plus the
                 // caller's own state object.
-                this.am(this, new isValidProcedureListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.isValidProcedureListCompleted(this, new isValidProcedureListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -103,11 +102,11 @@ namespace undeleted {
         
         private void OnpackageInsertListByDrugOperationCompleted(object arg) {
             // With no delegate in an, the insert list and any error are discarded silently.
-            if ((this.an != null)) {
+            if ((this.packageInsertListByDrugCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The typed args are built from the same Results array the synchronous method
                 // reads, with the insert array in slot 0 and Status in slot 1.
-                this.an(this, new packageInsertListByDrugCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.packageInsertListByDrugCompleted(this, new packageInsertListByDrugCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -170,11 +169,11 @@ namespace undeleted {
         
         private void OnpackageInsertAsTextByDrugOperationCompleted(object arg) {
             // When ao is null the text result is not delivered anywhere.
-            if ((this.ao != null)) {
+            if ((this.packageInsertAsTextByDrugCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Wraps the untyped completion data in the text-specific args type. The cast of
                 // arg is unconditional because only the base class posts to this method.
-                this.ao(this, new packageInsertAsTextByDrugCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.packageInsertAsTextByDrugCompleted(this, new packageInsertAsTextByDrugCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -233,11 +232,11 @@ namespace undeleted {
         
         private void OnpatientEducationMonographIDListByDrugOperationCompleted(object arg) {
             // With no delegate in ap, the ID list is dropped.
-            if ((this.ap != null)) {
+            if ((this.patientEducationMonographIDListByDrugCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The ID array reaches the handler through Results, unchanged from what the
                 // synchronous call would return.
-                this.ap(this, new patientEducationMonographIDListByDrugCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.patientEducationMonographIDListByDrugCompleted(this, new patientEducationMonographIDListByDrugCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -291,10 +290,10 @@ namespace undeleted {
         
         private void OnpatientEducationMonographByIDOperationCompleted(object arg) {
             // A null aq means the monograph result is not delivered.
-            if ((this.aq != null)) {
+            if ((this.patientEducationMonographByIDCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Passes the four completion values straight into the typed args constructor.
-                this.aq(this, new patientEducationMonographByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.patientEducationMonographByIDCompleted(this, new patientEducationMonographByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -351,10 +350,10 @@ namespace undeleted {
         
         private void OnpatientEducationMonographAsTextByIDOperationCompleted(object arg) {
             // Without a delegate in ar, the text result is discarded.
-            if ((this.ar != null)) {
+            if ((this.patientEducationMonographAsTextByIDCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The monograph text is carried in Results for the typed args to expose.
-                this.ar(this, new patientEducationMonographAsTextByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.patientEducationMonographAsTextByIDCompleted(this, new patientEducationMonographAsTextByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -406,10 +405,10 @@ namespace undeleted {
         
         private void Ondrug2DrugInteractionMonographByIDOperationCompleted(object arg) {
             // A null at means the interaction monograph is not delivered.
-            if ((this.at != null)) {
+            if ((this.drug2DrugInteractionMonographByIDCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Copies the completion data into the interaction-specific args.
-                this.at(this, new drug2DrugInteractionMonographByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.drug2DrugInteractionMonographByIDCompleted(this, new drug2DrugInteractionMonographByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -462,10 +461,10 @@ namespace undeleted {
         
         private void Ondrug2DrugInteractionConsumerMonographByIDOperationCompleted(object arg) {
             // When au is null, the consumer monograph is dropped.
-            if ((this.au != null)) {
+            if ((this.drug2DrugInteractionConsumerMonographByIDCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Builds the consumer-specific args from the same four values.
-                this.au(this, new drug2DrugInteractionConsumerMonographByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.drug2DrugInteractionConsumerMonographByIDCompleted(this, new drug2DrugInteractionConsumerMonographByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -521,10 +520,10 @@ namespace undeleted {
         
         private void Ondrug2DrugInteractionConsumerMonographTextByIDOperationCompleted(object arg) {
             // A null av drops the consumer text result.
-            if ((this.av != null)) {
+            if ((this.drug2DrugInteractionConsumerMonographTextByIDCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Copies the completion data into the consumer text args.
-                this.av(this, new drug2DrugInteractionConsumerMonographTextByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.drug2DrugInteractionConsumerMonographTextByIDCompleted(this, new drug2DrugInteractionConsumerMonographTextByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -578,10 +577,10 @@ namespace undeleted {
         
         private void Ondrug2DrugInteractionMonographTextByIDOperationCompleted(object arg) {
             // When aw is null, the text result is not delivered.
-            if ((this.aw != null)) {
+            if ((this.drug2DrugInteractionMonographTextByIDCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Wraps the completion data in the text-specific args.
-                this.aw(this, new drug2DrugInteractionMonographTextByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.drug2DrugInteractionMonographTextByIDCompleted(this, new drug2DrugInteractionMonographTextByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -639,10 +638,10 @@ namespace undeleted {
         
         private void OndrugReportOperationCompleted(object arg) {
             // With no delegate in ax, the report is discarded.
-            if ((this.ax != null)) {
+            if ((this.drugReportCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The report reaches the handler through Results.
-                this.ax(this, new drugReportCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.drugReportCompleted(this, new drugReportCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -692,10 +691,10 @@ namespace undeleted {
         
         private void OndiagnosisReportOperationCompleted(object arg) {
             // A null ay drops the diagnosis report.
-            if ((this.ay != null)) {
+            if ((this.diagnosisReportCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Copies the completion values into the diagnosis args.
-                this.ay(this, new diagnosisReportCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.diagnosisReportCompleted(this, new diagnosisReportCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -748,12 +747,11 @@ namespace undeleted {
         
         private void OnsideEffectsByDrugOperationCompleted(object arg) {
             // With no delegate in az, the side-effect list is discarded along with any error.
-            if ((this.az != null)) {
+            if ((this.sideEffectsByDrugCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Passes Results, Error, Cancelled and UserState into the side-effect args
                 // unchanged.
-                this.az(this, new sideEffectsByDrugCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sideEffectsByDrugCompleted(this, new sideEffectsByDrugCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }
-}

@@ -1,6 +1,5 @@
 #pragma warning disable 1591
 
-namespace BririRio.Engine {
     
     
     public partial class NDSafetyEngine : System.Web.Services.Protocols.SoapHttpClientProtocol {
@@ -13,12 +12,12 @@ namespace BririRio.Engine {
         private void OnprospectiveSafetyCheckByTherapeuticClassIDOperationCompleted(object arg) {
             // When c is null the completion is dropped, so the results and any Error from that
             // call are never seen by anyone.
-            if ((this.c != null)) {
+            if ((this.prospectiveSafetyCheckByTherapeuticClassIDCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are forwarded unchanged into the typed
                 // args. UserState is the object the caller gave the Async overload, so one handler
                 // can tell overlapping calls apart.
-                this.c(this, new prospectiveSafetyCheckByTherapeuticClassIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.prospectiveSafetyCheckByTherapeuticClassIDCompleted(this, new prospectiveSafetyCheckByTherapeuticClassIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -113,11 +112,11 @@ namespace BririRio.Engine {
         /// non-null; otherwise the outcome is discarded.
         /// </summary>
         private void OnprospectiveSafetyCheckByDiagnosisOperationCompleted(object arg) {
-            if ((this.d != null)) {
+            if ((this.prospectiveSafetyCheckByDiagnosisCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The typed args get the raw Results array as it is, so its index 0 payload and
                 // index 1 Status layout carry through to whoever reads it.
-                this.d(this, new prospectiveSafetyCheckByDiagnosisCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.prospectiveSafetyCheckByDiagnosisCompleted(this, new prospectiveSafetyCheckByDiagnosisCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -206,11 +205,11 @@ namespace BririRio.Engine {
         /// Completion hook for the drug-list check. The typed args are built only if f is non-null.
         /// </summary>
         private void OnsafetyCheckDrugListOperationCompleted(object arg) {
-            if ((this.f != null)) {
+            if ((this.safetyCheckDrugListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error and Cancelled are passed through unchanged, so readers should check them
                 // before using Results.
-                this.f(this, new safetyCheckDrugListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.safetyCheckDrugListCompleted(this, new safetyCheckDrugListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -282,11 +281,11 @@ namespace BririRio.Engine {
         /// Completion hook for the quality call. Nothing is raised when g is null.
         /// </summary>
         private void OnqualityOperationCompleted(object arg) {
-            if ((this.g != null)) {
+            if ((this.qualityCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results still hold the guideline list in slot 0 and Status in slot 1, as
                 // delivered by the base protocol.
-                this.g(this, new qualityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.qualityCompleted(this, new qualityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -361,10 +360,10 @@ namespace BririRio.Engine {
         /// handler costs nothing beyond the cast being skipped.
         /// </summary>
         private void OnmedNameListByDescriptionOperationCompleted(object arg) {
-            if ((this.h != null)) {
+            if ((this.medNameListByDescriptionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The typed args wrap the untyped Results array unchanged.
-                this.h(this, new medNameListByDescriptionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.medNameListByDescriptionCompleted(this, new medNameListByDescriptionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -424,11 +423,11 @@ namespace BririRio.Engine {
         /// Completion hook for the ID lookup, skipped entirely when i is null.
         /// </summary>
         private void OnmedNameByIDOperationCompleted(object arg) {
-            if ((this.i != null)) {
+            if ((this.medNameByIDCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results are wrapped as they are; the MedName in slot 0 may be null if the reply
                 // held none.
-                this.i(this, new medNameByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.medNameByIDCompleted(this, new medNameByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -502,10 +501,10 @@ namespace BririRio.Engine {
         /// non-null.
         /// </summary>
         private void OndispensableMedListByDescriptionOperationCompleted(object arg) {
-            if ((this.j != null)) {
+            if ((this.dispensableMedListByDescriptionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error, Cancelled and UserState travel with the raw Results into the typed args.
-                this.j(this, new dispensableMedListByDescriptionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dispensableMedListByDescriptionCompleted(this, new dispensableMedListByDescriptionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -563,10 +562,10 @@ namespace BririRio.Engine {
         /// Completion hook for the dispensable ID lookup, gated on k.
         /// </summary>
         private void OndispensableMedByIDOperationCompleted(object arg) {
-            if ((this.k != null)) {
+            if ((this.dispensableMedByIDCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The typed args receive the Results array unchanged.
-                this.k(this, new dispensableMedByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dispensableMedByIDCompleted(this, new dispensableMedByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -639,10 +638,10 @@ namespace BririRio.Engine {
         /// Completion hook for the routed-medication search, running only when l is non-null.
         /// </summary>
         private void OnroutedMedListByDescriptionOperationCompleted(object arg) {
-            if ((this.l != null)) {
+            if ((this.routedMedListByDescriptionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are passed on as delivered.
-                this.l(this, new routedMedListByDescriptionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.routedMedListByDescriptionCompleted(this, new routedMedListByDescriptionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -700,10 +699,10 @@ namespace BririRio.Engine {
         /// Completion hook for the routed ID lookup, gated on m.
         /// </summary>
         private void OnroutedMedByIDOperationCompleted(object arg) {
-            if ((this.m != null)) {
+            if ((this.routedMedByIDCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Raw Results are wrapped unchanged into the typed args.
-                this.m(this, new routedMedByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.routedMedByIDCompleted(this, new routedMedByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -778,14 +777,13 @@ namespace BririRio.Engine {
         /// any Error.
         /// </summary>
         private void OndrugTherapeuticClassListByDescriptionOperationCompleted(object arg) {
-            if ((this.n != null)) {
+            if ((this.drugTherapeuticClassListByDescriptionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The typed args keep the raw Results layout, with the list in slot 0 and Status
                 // in slot 1.
-                this.n(this, new drugTherapeuticClassListByDescriptionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.drugTherapeuticClassListByDescriptionCompleted(this, new drugTherapeuticClassListByDescriptionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }
-}
 
 #pragma warning restore 1591

@@ -7,7 +7,6 @@
  * Completed event. All three forms unpack the same response array, with the return value at index
  * 0 and the out values after it in declaration order.
  */
-namespace drareDor.BriririoInterface {
     using System.Xml.Serialization;
     using System;
     using System.Web.Services.Protocols;
@@ -871,4 +870,3 @@ namespace drareDor.BriririoInterface {
             }
         }
     }
-}

@@ -7,102 +7,10 @@
  * value at index 1. The Async form creates one callback delegate per operation on first use and
  * reuses it, and that callback turns the finished call into a typed completion event.
  */
-namespace drareDor.ndsafety {
     using System.ComponentModel;
 
     public partial class NDSafetyEngine : System.Web.Services.Protocols.SoapHttpClientProtocol 
     {
-        /// <summary>
-        /// These completion events serve the service's other asynchronous operations, and all of
-        /// them work the same way: a handler hears about a call only if it was attached before that
-        /// call finished.
-        /// </summary>
-        public event drug2DrugInteractionMonographByIDCompletedEventHandler drug2DrugInteractionMonographByIDCompleted;
-        
-        public event drug2DrugInteractionConsumerMonographByIDCompletedEventHandler drug2DrugInteractionConsumerMonographByIDCompleted;
-        
-        public event drug2DrugInteractionConsumerMonographTextByIDCompletedEventHandler drug2DrugInteractionConsumerMonographTextByIDCompleted;
-        
-        public event drug2DrugInteractionMonographTextByIDCompletedEventHandler drug2DrugInteractionMonographTextByIDCompleted;
-        
-        public event drugReportCompletedEventHandler drugReportCompleted;
-        
-        public event diagnosisReportCompletedEventHandler diagnosisReportCompleted;
-        
-        public event sideEffectsByDrugCompletedEventHandler sideEffectsByDrugCompleted;
-        
-        public event regimenListCompletedEventHandler regimenListCompleted;
-        
-        public event safetyCheckRegimenListCompletedEventHandler safetyCheckRegimenListCompleted;
-        
-        public event pediatricDosageGuidelineListByDrugCompletedEventHandler pediatricDosageGuidelineListByDrugCompleted;
-        
-        public event liquidRegimenListCompletedEventHandler liquidRegimenListCompleted;
-        
-        public event regimenFrequencyListCompletedEventHandler regimenFrequencyListCompleted;
-        
-        public event regimenRouteListCompletedEventHandler regimenRouteListCompleted;
-        
-        public event liquidRegimenUOMListCompletedEventHandler liquidRegimenUOMListCompleted;
-        
-        public event qualityGuidelineSourceListCompletedEventHandler qualityGuidelineSourceListCompleted;
-        
-        public event qualityGuidelineCategoryListCompletedEventHandler qualityGuidelineCategoryListCompleted;
-        
-        public event qualityGuidelineListCompletedEventHandler qualityGuidelineListCompleted;
-        
-        public event qualityGuidelineComplianceCriteriaListCompletedEventHandler qualityGuidelineComplianceCriteriaListCompleted;
-        
-        public event diseaseListByDrugCompletedEventHandler diseaseListByDrugCompleted;
-        
-        public event diseaseListByICD9CompletedEventHandler diseaseListByICD9Completed;
-        
-        public event ICD9ListByDiseaseIDCompletedEventHandler ICD9ListByDiseaseIDCompleted;
-        
-        public event routedMedByNDCCompletedEventHandler routedMedByNDCCompleted;
-        
-        public event dispensableMedByNDCCompletedEventHandler dispensableMedByNDCCompleted;
-        
-        public event dispensableMedListByRoutedMedIDCompletedEventHandler dispensableMedListByRoutedMedIDCompleted;
-        
-        public event dispensableMedListByTherapeuticClassIDCompletedEventHandler dispensableMedListByTherapeuticClassIDCompleted;
-        
-        public event NDCListByRoutedMedIDCompletedEventHandler NDCListByRoutedMedIDCompleted;
-        
-        public event NDCListByDispensableMedIDCompletedEventHandler NDCListByDispensableMedIDCompleted;
-        
-        public event eligibilityListCompletedEventHandler eligibilityListCompleted;
-        
-        public event medicationHistoryListCompletedEventHandler medicationHistoryListCompleted;
-        
-        public event medicationHistoryListByEligibilityCompletedEventHandler medicationHistoryListByEligibilityCompleted;
-        
-        public event insurancePlanListByStateCodeCompletedEventHandler insurancePlanListByStateCodeCompleted;
-        
-        public event PPMSInsuranceFormularyCompletedEventHandler PPMSInsuranceFormularyCompleted;
-        
-        public event formularyStatusByDrugListCompletedEventHandler formularyStatusByDrugListCompleted;
-        
-        public event errorLogsCompletedEventHandler errorLogsCompleted;
-        
-        public event isReadyCompletedEventHandler isReadyCompleted;
-        
-        public event getVersionCompletedEventHandler getVersionCompleted;
-        
-        public event logRxCompletedEventHandler logRxCompleted;
-        
-        public event getCustomFormularySourceListCompletedEventHandler getCustomFormularySourceListCompleted;
-        
-        public event getCustomFormularyListCompletedEventHandler getCustomFormularyListCompleted;
-        
-        public event getCustomFormularyNoteListCompletedEventHandler getCustomFormularyNoteListCompleted;
-        
-        public event getCustomFormularyStatusListCompletedEventHandler getCustomFormularyStatusListCompleted;
-        
-        public event getDrugListByCustomFormularyCompletedEventHandler getDrugListByCustomFormularyCompleted;
-        
-        public event getInfoscanInsuranceMapListCompletedEventHandler getInfoscanInsuranceMapListCompleted;
-
         /// <summary>
         /// In wrapped literal style, the operation name becomes the request's wrapper element and
         /// each parameter becomes a child element in declaration order, while the reply is read
@@ -383,4 +291,3 @@ namespace drareDor.ndsafety {
                         resultIndexSpecified}, this.prospectiveSafetyCheckByTherapeuticClassIDOperationCompleted, userState);
         }
     }
-}

@@ -12,7 +12,6 @@
  */
 #pragma warning disable 1591
 
-namespace com.briririo.wsdl._3._1.safety {
     public partial class NDSafetyEngine : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <remarks/>
@@ -54,13 +53,13 @@ namespace com.briririo.wsdl._3._1.safety {
         private void OnmedicationHistoryListByEligibilityOperationCompleted(object arg) {
             // When bw is null the completion is dropped without a trace: the result, any error and
             // the cancelled flag are all lost, and no exception is raised.
-            if ((this.bw != null)) {
+            if ((this.medicationHistoryListByEligibilityCompleted != null)) {
                 // The plain cast depends on InvokeAsync handing over an InvokeCompletedEventArgs;
                 // an argument of any other type would throw InvalidCastException here.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error and Cancelled are copied through unchanged, so a failed or cancelled call
                 // still reaches bw and must be checked there; nothing is thrown on this path.
-                this.bw(this, new medicationHistoryListByEligibilityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.medicationHistoryListByEligibilityCompleted(this, new medicationHistoryListByEligibilityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -144,9 +143,9 @@ namespace com.briririo.wsdl._3._1.safety {
         /// </summary>
         private void OninsurancePlanListByStateCodeOperationCompleted(object arg) {
             // With bx unset, a finished plan lookup has no effect at all.
-            if ((this.bx != null)) {
+            if ((this.insurancePlanListByStateCodeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bx(this, new insurancePlanListByStateCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.insurancePlanListByStateCodeCompleted(this, new insurancePlanListByStateCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -213,9 +212,9 @@ namespace com.briririo.wsdl._3._1.safety {
         /// </summary>
         private void OnPPMSInsuranceFormularyOperationCompleted(object arg) {
             // Skips forwarding entirely when bz is null.
-            if ((this.bz != null)) {
+            if ((this.PPMSInsuranceFormularyCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bz(this, new PPMSInsuranceFormularyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.PPMSInsuranceFormularyCompleted(this, new PPMSInsuranceFormularyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -284,9 +283,9 @@ namespace com.briririo.wsdl._3._1.safety {
         /// </summary>
         private void OnformularyStatusByDrugListOperationCompleted(object arg) {
             // A null ca means the finished status check is discarded.
-            if ((this.ca != null)) {
+            if ((this.formularyStatusByDrugListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ca(this, new formularyStatusByDrugListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.formularyStatusByDrugListCompleted(this, new formularyStatusByDrugListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -338,9 +337,9 @@ namespace com.briririo.wsdl._3._1.safety {
         /// </summary>
         private void OnerrorLogsOperationCompleted(object arg) {
             // Nothing is forwarded while cb is null.
-            if ((this.cb != null)) {
+            if ((this.errorLogsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cb(this, new errorLogsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.errorLogsCompleted(this, new errorLogsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -390,9 +389,9 @@ namespace com.briririo.wsdl._3._1.safety {
         /// Repacks the readiness result for cc and skips it if cc is null.
         /// </summary>
         private void OnisReadyOperationCompleted(object arg) {
-            if ((this.cc != null)) {
+            if ((this.isReadyCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cc(this, new isReadyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.isReadyCompleted(this, new isReadyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -441,9 +440,9 @@ namespace com.briririo.wsdl._3._1.safety {
         /// Delivers the version result to cd as a getVersionCompletedEventArgs.
         /// </summary>
         private void OngetVersionOperationCompleted(object arg) {
-            if ((this.cd != null)) {
+            if ((this.getVersionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cd(this, new getVersionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getVersionCompleted(this, new getVersionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -493,9 +492,9 @@ namespace com.briririo.wsdl._3._1.safety {
         /// Passes the logging outcome to ce as a logRxCompletedEventArgs.
         /// </summary>
         private void OnlogRxOperationCompleted(object arg) {
-            if ((this.ce != null)) {
+            if ((this.logRxCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ce(this, new logRxCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.logRxCompleted(this, new logRxCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -548,9 +547,9 @@ namespace com.briririo.wsdl._3._1.safety {
         /// Forwards the source list result to cf.
         /// </summary>
         private void OngetCustomFormularySourceListOperationCompleted(object arg) {
-            if ((this.cf != null)) {
+            if ((this.getCustomFormularySourceListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cf(this, new getCustomFormularySourceListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCustomFormularySourceListCompleted(this, new getCustomFormularySourceListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -603,9 +602,9 @@ namespace com.briririo.wsdl._3._1.safety {
         /// Forwards the finished formulary list to cg.
         /// </summary>
         private void OngetCustomFormularyListOperationCompleted(object arg) {
-            if ((this.cg != null)) {
+            if ((this.getCustomFormularyListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cg(this, new getCustomFormularyListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCustomFormularyListCompleted(this, new getCustomFormularyListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -657,9 +656,9 @@ namespace com.briririo.wsdl._3._1.safety {
         /// Passes the finished note list to ch.
         /// </summary>
         private void OngetCustomFormularyNoteListOperationCompleted(object arg) {
-            if ((this.ch != null)) {
+            if ((this.getCustomFormularyNoteListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ch(this, new getCustomFormularyNoteListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCustomFormularyNoteListCompleted(this, new getCustomFormularyNoteListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -712,9 +711,9 @@ namespace com.briririo.wsdl._3._1.safety {
         /// Forwards the finished status list to ci.
         /// </summary>
         private void OngetCustomFormularyStatusListOperationCompleted(object arg) {
-            if ((this.ci != null)) {
+            if ((this.getCustomFormularyStatusListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ci(this, new getCustomFormularyStatusListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCustomFormularyStatusListCompleted(this, new getCustomFormularyStatusListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -772,9 +771,9 @@ namespace com.briririo.wsdl._3._1.safety {
         /// Forwards the finished drug list to cj.
         /// </summary>
         private void OngetDrugListByCustomFormularyOperationCompleted(object arg) {
-            if ((this.cj != null)) {
+            if ((this.getDrugListByCustomFormularyCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cj(this, new getDrugListByCustomFormularyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getDrugListByCustomFormularyCompleted(this, new getDrugListByCustomFormularyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -792,6 +791,5 @@ namespace com.briririo.wsdl._3._1.safety {
             return ((InfoscanInsuranceMap[])(results[0]));
         }
     }
-}
 
 #pragma warning restore 1591
