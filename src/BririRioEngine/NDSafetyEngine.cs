@@ -101,7 +101,7 @@
         }
         
         /// <summary>
-        /// Receives the InvokeCompletedEventArgs built by the base class. When o is null, nothing
+        /// Receives the InvokeCompletedEventArgs built by the base class. When diseaseListByDescriptionCompleted is null, nothing
         /// else runs and the outcome is discarded. Faults and cancellation are not thrown here;
         /// they travel in the new arguments object along with the raw results array and userState.
         /// </summary>
@@ -183,7 +183,7 @@
         }
         
         /// <summary>
-        /// When p is null, the completed outcome is discarded. Otherwise, p is called with this
+        /// When diseaseListByConsumerDescriptionCompleted is null, the completed outcome is discarded. Otherwise, diseaseListByConsumerDescriptionCompleted is called with this
         /// client and arguments that wrap the results, error, cancel flag and userState.
         /// </summary>
         private void OndiseaseListByConsumerDescriptionOperationCompleted(object arg) {
@@ -265,7 +265,7 @@
         }
         
         /// <summary>
-        /// Does nothing when q is null; otherwise it passes q the wrapped completion data.
+        /// Does nothing when diseaseListByBugSiteCompleted is null; otherwise it passes diseaseListByBugSiteCompleted the wrapped completion data.
         /// </summary>
         private void OndiseaseListByBugSiteOperationCompleted(object arg) {
             if ((this.diseaseListByBugSiteCompleted != null)) {
@@ -325,7 +325,7 @@
         }
         
         /// <summary>
-        /// Does nothing when r is null; otherwise it calls r with the wrapped outcome.
+        /// Does nothing when diseaseByIDCompleted is null; otherwise it calls diseaseByIDCompleted with the wrapped outcome.
         /// </summary>
         private void OndiseaseByIDOperationCompleted(object arg) {
             if ((this.diseaseByIDCompleted != null)) {
@@ -396,7 +396,7 @@
         }
         
         /// <summary>
-        /// Does nothing when s is null; otherwise it calls s with the wrapped outcome.
+        /// Does nothing when diseaseGuidelineByIDCompleted is null; otherwise it calls diseaseGuidelineByIDCompleted with the wrapped outcome.
         /// </summary>
         private void OndiseaseGuidelineByIDOperationCompleted(object arg) {
             if ((this.diseaseGuidelineByIDCompleted != null)) {
@@ -470,7 +470,7 @@
         }
         
         /// <summary>
-        /// Does nothing when t is null; otherwise it calls t with the wrapped outcome.
+        /// Does nothing when ICD9ListByDescriptionCompleted is null; otherwise it calls ICD9ListByDescriptionCompleted with the wrapped outcome.
         /// </summary>
         private void OnICD9ListByDescriptionOperationCompleted(object arg) {
             if ((this.ICD9ListByDescriptionCompleted != null)) {
@@ -532,7 +532,7 @@
         }
         
         /// <summary>
-        /// Does nothing when u is null; otherwise it calls u with the wrapped outcome.
+        /// Does nothing when ICD9ByIDCompleted is null; otherwise it calls ICD9ByIDCompleted with the wrapped outcome.
         /// </summary>
         private void OnICD9ByIDOperationCompleted(object arg) {
             if ((this.ICD9ByIDCompleted != null)) {
@@ -597,7 +597,7 @@
         }
         
         /// <summary>
-        /// Does nothing when v is null; otherwise it calls v with the wrapped outcome.
+        /// Does nothing when ICD9ListByRangeCompleted is null; otherwise it calls ICD9ListByRangeCompleted with the wrapped outcome.
         /// </summary>
         private void OnICD9ListByRangeOperationCompleted(object arg) {
             if ((this.ICD9ListByRangeCompleted != null)) {
@@ -671,7 +671,7 @@
         }
         
         /// <summary>
-        /// Does nothing when w is null; otherwise it calls w with the wrapped outcome.
+        /// Does nothing when CPTListByDescriptionCompleted is null; otherwise it calls CPTListByDescriptionCompleted with the wrapped outcome.
         /// </summary>
         private void OnCPTListByDescriptionOperationCompleted(object arg) {
             if ((this.CPTListByDescriptionCompleted != null)) {
@@ -745,7 +745,7 @@
         }
         
         /// <summary>
-        /// Does nothing when x is null; otherwise it calls x with the wrapped outcome.
+        /// Does nothing when CPTListByConsumerDescriptionCompleted is null; otherwise it calls CPTListByConsumerDescriptionCompleted with the wrapped outcome.
         /// </summary>
         private void OnCPTListByConsumerDescriptionOperationCompleted(object arg) {
             if ((this.CPTListByConsumerDescriptionCompleted != null)) {
@@ -805,7 +805,7 @@
         }
         
         /// <summary>
-        /// Does nothing when y is null; otherwise it calls y with the wrapped outcome.
+        /// Does nothing when CPTByIDCompleted is null; otherwise it calls CPTByIDCompleted with the wrapped outcome.
         /// </summary>
         private void OnCPTByIDOperationCompleted(object arg) {
             if ((this.CPTByIDCompleted != null)) {

@@ -72,7 +72,7 @@
 
         /// <summary>
         /// Converts the base class's untyped InvokeCompletedEventArgs into this operation's own
-        /// args type. If bn is null, the finished result, including any error, is dropped without
+        /// args type. If ICD9ListByDiseaseIDCompleted is null, the finished result, including any error, is dropped without
         /// notice.
         /// </summary>
         private void OnICD9ListByDiseaseIDOperationCompleted(object arg) {
@@ -144,7 +144,7 @@
 
         /// <summary>
         /// Runs on the context captured when the call was started. The completion is forwarded only
-        /// when bo is non-null.
+        /// when routedMedByNDCCompleted is non-null.
         /// </summary>
         private void OnroutedMedByNDCOperationCompleted(object arg) {
             if ((this.routedMedByNDCCompleted != null)) {
@@ -223,7 +223,7 @@
         }
 
         /// <summary>
-        /// Dispatches the finished call only when bp is set. Otherwise the result is discarded.
+        /// Dispatches the finished call only when dispensableMedByNDCCompleted is set. Otherwise the result is discarded.
         /// </summary>
         private void OndispensableMedByNDCOperationCompleted(object arg) {
             if ((this.dispensableMedByNDCCompleted != null)) {
@@ -307,7 +307,7 @@
         }
 
         /// <summary>
-        /// Raises the typed completion through bq only when bq is non-null.
+        /// Raises the typed completion through dispensableMedListByRoutedMedIDCompleted only when dispensableMedListByRoutedMedIDCompleted is non-null.
         /// </summary>
         private void OndispensableMedListByRoutedMedIDOperationCompleted(object arg) {
             if ((this.dispensableMedListByRoutedMedIDCompleted != null)) {
@@ -376,7 +376,7 @@
         }
 
         /// <summary>
-        /// Skips notification entirely when br is null.
+        /// Skips notification entirely when dispensableMedListByTherapeuticClassIDCompleted is null.
         /// </summary>
         private void OndispensableMedListByTherapeuticClassIDOperationCompleted(object arg) {
             if ((this.dispensableMedListByTherapeuticClassIDCompleted != null)) {
@@ -456,7 +456,7 @@
         }
 
         /// <summary>
-        /// Forwards the completion only when bs is non-null.
+        /// Forwards the completion only when NDCListByRoutedMedIDCompleted is non-null.
         /// </summary>
         private void OnNDCListByRoutedMedIDOperationCompleted(object arg) {
             if ((this.NDCListByRoutedMedIDCompleted != null)) {
@@ -534,7 +534,7 @@
         }
 
         /// <summary>
-        /// Forwards the completion only when bt is set. Otherwise it drops the completion.
+        /// Forwards the completion only when NDCListByDispensableMedIDCompleted is set. Otherwise it drops the completion.
         /// </summary>
         private void OnNDCListByDispensableMedIDOperationCompleted(object arg) {
             if ((this.NDCListByDispensableMedIDCompleted != null)) {
@@ -624,7 +624,7 @@
         }
 
         /// <summary>
-        /// Raises the typed completion through bu only when bu is non-null.
+        /// Raises the typed completion through eligibilityListCompleted only when eligibilityListCompleted is non-null.
         /// </summary>
         private void OneligibilityListOperationCompleted(object arg) {
             if ((this.eligibilityListCompleted != null)) {
@@ -735,7 +735,7 @@
         }
 
         /// <summary>
-        /// Forwards the completion only when bv is non-null.
+        /// Forwards the completion only when medicationHistoryListCompleted is non-null.
         /// </summary>
         private void OnmedicationHistoryListOperationCompleted(object arg) {
             if ((this.medicationHistoryListCompleted != null)) {

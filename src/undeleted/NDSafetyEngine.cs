@@ -20,7 +20,7 @@
         /// <summary>
         /// Runs when the base class posts the completion of an isValidProcedureList InvokeAsync
         /// call. The argument is always the InvokeCompletedEventArgs the base class builds, so the
-        /// cast holds for every call routed here. When am is null, the outcome is dropped,
+        /// cast holds for every call routed here. When isValidProcedureListCompleted is null, the outcome is dropped,
         /// including any Error, and nothing else reports that the call failed.
         /// </summary>
         private void OnisValidProcedureListOperationCompleted(object arg) {
@@ -101,7 +101,7 @@
         }
         
         private void OnpackageInsertListByDrugOperationCompleted(object arg) {
-            // With no delegate in an, the insert list and any error are discarded silently.
+            // With no delegate in packageInsertListByDrugCompleted, the insert list and any error are discarded silently.
             if ((this.packageInsertListByDrugCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The typed args are built from the same Results array the synchronous method
@@ -168,7 +168,7 @@
         }
         
         private void OnpackageInsertAsTextByDrugOperationCompleted(object arg) {
-            // When ao is null the text result is not delivered anywhere.
+            // When packageInsertAsTextByDrugCompleted is null the text result is not delivered anywhere.
             if ((this.packageInsertAsTextByDrugCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Wraps the untyped completion data in the text-specific args type. The cast of
@@ -231,7 +231,7 @@
         }
         
         private void OnpatientEducationMonographIDListByDrugOperationCompleted(object arg) {
-            // With no delegate in ap, the ID list is dropped.
+            // With no delegate in patientEducationMonographIDListByDrugCompleted, the ID list is dropped.
             if ((this.patientEducationMonographIDListByDrugCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The ID array reaches the handler through Results, unchanged from what the
@@ -289,7 +289,7 @@
         }
         
         private void OnpatientEducationMonographByIDOperationCompleted(object arg) {
-            // A null aq means the monograph result is not delivered.
+            // A null patientEducationMonographByIDCompleted means the monograph result is not delivered.
             if ((this.patientEducationMonographByIDCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Passes the four completion values straight into the typed args constructor.
@@ -349,7 +349,7 @@
         }
         
         private void OnpatientEducationMonographAsTextByIDOperationCompleted(object arg) {
-            // Without a delegate in ar, the text result is discarded.
+            // Without a delegate in patientEducationMonographAsTextByIDCompleted, the text result is discarded.
             if ((this.patientEducationMonographAsTextByIDCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The monograph text is carried in Results for the typed args to expose.
@@ -404,7 +404,7 @@
         }
         
         private void Ondrug2DrugInteractionMonographByIDOperationCompleted(object arg) {
-            // A null at means the interaction monograph is not delivered.
+            // A null drug2DrugInteractionMonographByIDCompleted means the interaction monograph is not delivered.
             if ((this.drug2DrugInteractionMonographByIDCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Copies the completion data into the interaction-specific args.
@@ -460,7 +460,7 @@
         }
         
         private void Ondrug2DrugInteractionConsumerMonographByIDOperationCompleted(object arg) {
-            // When au is null, the consumer monograph is dropped.
+            // When drug2DrugInteractionConsumerMonographByIDCompleted is null, the consumer monograph is dropped.
             if ((this.drug2DrugInteractionConsumerMonographByIDCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Builds the consumer-specific args from the same four values.
@@ -519,7 +519,7 @@
         }
         
         private void Ondrug2DrugInteractionConsumerMonographTextByIDOperationCompleted(object arg) {
-            // A null av drops the consumer text result.
+            // A null drug2DrugInteractionConsumerMonographTextByIDCompleted drops the consumer text result.
             if ((this.drug2DrugInteractionConsumerMonographTextByIDCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Copies the completion data into the consumer text args.
@@ -576,7 +576,7 @@
         }
         
         private void Ondrug2DrugInteractionMonographTextByIDOperationCompleted(object arg) {
-            // When aw is null, the text result is not delivered.
+            // When drug2DrugInteractionMonographTextByIDCompleted is null, the text result is not delivered.
             if ((this.drug2DrugInteractionMonographTextByIDCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Wraps the completion data in the text-specific args.
@@ -637,7 +637,7 @@
         }
         
         private void OndrugReportOperationCompleted(object arg) {
-            // With no delegate in ax, the report is discarded.
+            // With no delegate in drugReportCompleted, the report is discarded.
             if ((this.drugReportCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The report reaches the handler through Results.
@@ -690,7 +690,7 @@
         }
         
         private void OndiagnosisReportOperationCompleted(object arg) {
-            // A null ay drops the diagnosis report.
+            // A null diagnosisReportCompleted drops the diagnosis report.
             if ((this.diagnosisReportCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Copies the completion values into the diagnosis args.
@@ -746,7 +746,7 @@
         }
         
         private void OnsideEffectsByDrugOperationCompleted(object arg) {
-            // With no delegate in az, the side-effect list is discarded along with any error.
+            // With no delegate in sideEffectsByDrugCompleted, the side-effect list is discarded along with any error.
             if ((this.sideEffectsByDrugCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Passes Results, Error, Cancelled and UserState into the side-effect args

@@ -10,7 +10,7 @@
         /// through InvokeAsync, so the cast below holds.
         /// </summary>
         private void OnprospectiveSafetyCheckByTherapeuticClassIDOperationCompleted(object arg) {
-            // When c is null the completion is dropped, so the results and any Error from that
+            // When prospectiveSafetyCheckByTherapeuticClassIDCompleted is null the completion is dropped, so the results and any Error from that
             // call are never seen by anyone.
             if ((this.prospectiveSafetyCheckByTherapeuticClassIDCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
@@ -108,7 +108,7 @@
         }
         
         /// <summary>
-        /// Completion hook for the diagnosis check. The raw arg is unpacked only when d is
+        /// Completion hook for the diagnosis check. The raw arg is unpacked only when prospectiveSafetyCheckByDiagnosisCompleted is
         /// non-null; otherwise the outcome is discarded.
         /// </summary>
         private void OnprospectiveSafetyCheckByDiagnosisOperationCompleted(object arg) {
@@ -202,7 +202,7 @@
         }
         
         /// <summary>
-        /// Completion hook for the drug-list check. The typed args are built only if f is non-null.
+        /// Completion hook for the drug-list check. The typed args are built only if safetyCheckDrugListCompleted is non-null.
         /// </summary>
         private void OnsafetyCheckDrugListOperationCompleted(object arg) {
             if ((this.safetyCheckDrugListCompleted != null)) {
@@ -278,7 +278,7 @@
         }
         
         /// <summary>
-        /// Completion hook for the quality call. Nothing is raised when g is null.
+        /// Completion hook for the quality call. Nothing is raised when qualityCompleted is null.
         /// </summary>
         private void OnqualityOperationCompleted(object arg) {
             if ((this.qualityCompleted != null)) {
@@ -356,7 +356,7 @@
         }
         
         /// <summary>
-        /// Completion hook for the name search. h is checked before any unpacking, so a missing
+        /// Completion hook for the name search. medNameListByDescriptionCompleted is checked before any unpacking, so a missing
         /// handler costs nothing beyond the cast being skipped.
         /// </summary>
         private void OnmedNameListByDescriptionOperationCompleted(object arg) {
@@ -420,7 +420,7 @@
         }
         
         /// <summary>
-        /// Completion hook for the ID lookup, skipped entirely when i is null.
+        /// Completion hook for the ID lookup, skipped entirely when medNameByIDCompleted is null.
         /// </summary>
         private void OnmedNameByIDOperationCompleted(object arg) {
             if ((this.medNameByIDCompleted != null)) {
@@ -497,7 +497,7 @@
         }
         
         /// <summary>
-        /// Completion hook for the dispensable-medication search. Nothing happens unless j is
+        /// Completion hook for the dispensable-medication search. Nothing happens unless dispensableMedListByDescriptionCompleted is
         /// non-null.
         /// </summary>
         private void OndispensableMedListByDescriptionOperationCompleted(object arg) {
@@ -559,7 +559,7 @@
         }
         
         /// <summary>
-        /// Completion hook for the dispensable ID lookup, gated on k.
+        /// Completion hook for the dispensable ID lookup, gated on dispensableMedByIDCompleted.
         /// </summary>
         private void OndispensableMedByIDOperationCompleted(object arg) {
             if ((this.dispensableMedByIDCompleted != null)) {
@@ -635,7 +635,7 @@
         }
         
         /// <summary>
-        /// Completion hook for the routed-medication search, running only when l is non-null.
+        /// Completion hook for the routed-medication search, running only when routedMedListByDescriptionCompleted is non-null.
         /// </summary>
         private void OnroutedMedListByDescriptionOperationCompleted(object arg) {
             if ((this.routedMedListByDescriptionCompleted != null)) {
@@ -696,7 +696,7 @@
         }
         
         /// <summary>
-        /// Completion hook for the routed ID lookup, gated on m.
+        /// Completion hook for the routed ID lookup, gated on routedMedByIDCompleted.
         /// </summary>
         private void OnroutedMedByIDOperationCompleted(object arg) {
             if ((this.routedMedByIDCompleted != null)) {
@@ -773,7 +773,7 @@
         }
         
         /// <summary>
-        /// Completion hook for the class search. When n is null the result is discarded, including
+        /// Completion hook for the class search. When drugTherapeuticClassListByDescriptionCompleted is null the result is discarded, including
         /// any Error.
         /// </summary>
         private void OndrugTherapeuticClassListByDescriptionOperationCompleted(object arg) {

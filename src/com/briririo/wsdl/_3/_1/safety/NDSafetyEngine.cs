@@ -51,14 +51,14 @@
         /// this client as the sender.
         /// </summary>
         private void OnmedicationHistoryListByEligibilityOperationCompleted(object arg) {
-            // When bw is null the completion is dropped without a trace: the result, any error and
+            // When medicationHistoryListByEligibilityCompleted is null the completion is dropped without a trace: the result, any error and
             // the cancelled flag are all lost, and no exception is raised.
             if ((this.medicationHistoryListByEligibilityCompleted != null)) {
                 // The plain cast depends on InvokeAsync handing over an InvokeCompletedEventArgs;
                 // an argument of any other type would throw InvalidCastException here.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error and Cancelled are copied through unchanged, so a failed or cancelled call
-                // still reaches bw and must be checked there; nothing is thrown on this path.
+                // still reaches medicationHistoryListByEligibilityCompleted and must be checked there; nothing is thrown on this path.
                 this.medicationHistoryListByEligibilityCompleted(this, new medicationHistoryListByEligibilityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
@@ -138,11 +138,11 @@
         }
         
         /// <summary>
-        /// The same repacking as for medication history, only to bx and with an
+        /// The same repacking as for medication history, only to insurancePlanListByStateCodeCompleted and with an
         /// insurancePlanListByStateCodeCompletedEventArgs.
         /// </summary>
         private void OninsurancePlanListByStateCodeOperationCompleted(object arg) {
-            // With bx unset, a finished plan lookup has no effect at all.
+            // With insurancePlanListByStateCodeCompleted unset, a finished plan lookup has no effect at all.
             if ((this.insurancePlanListByStateCodeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.insurancePlanListByStateCodeCompleted(this, new insurancePlanListByStateCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -211,7 +211,7 @@
         /// Forwards the finished formulary lookup as a PPMSInsuranceFormularyCompletedEventArgs.
         /// </summary>
         private void OnPPMSInsuranceFormularyOperationCompleted(object arg) {
-            // Skips forwarding entirely when bz is null.
+            // Skips forwarding entirely when PPMSInsuranceFormularyCompleted is null.
             if ((this.PPMSInsuranceFormularyCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.PPMSInsuranceFormularyCompleted(this, new PPMSInsuranceFormularyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -279,10 +279,10 @@
         }
         
         /// <summary>
-        /// Wraps the raw completion in a formularyStatusByDrugListCompletedEventArgs for ca.
+        /// Wraps the raw completion in a formularyStatusByDrugListCompletedEventArgs for formularyStatusByDrugListCompleted.
         /// </summary>
         private void OnformularyStatusByDrugListOperationCompleted(object arg) {
-            // A null ca means the finished status check is discarded.
+            // A null formularyStatusByDrugListCompleted means the finished status check is discarded.
             if ((this.formularyStatusByDrugListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.formularyStatusByDrugListCompleted(this, new formularyStatusByDrugListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -336,7 +336,7 @@
         /// Forwards the finished error log request as an errorLogsCompletedEventArgs.
         /// </summary>
         private void OnerrorLogsOperationCompleted(object arg) {
-            // Nothing is forwarded while cb is null.
+            // Nothing is forwarded while errorLogsCompleted is null.
             if ((this.errorLogsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.errorLogsCompleted(this, new errorLogsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -386,7 +386,7 @@
         }
         
         /// <summary>
-        /// Repacks the readiness result for cc and skips it if cc is null.
+        /// Repacks the readiness result for isReadyCompleted and skips it if isReadyCompleted is null.
         /// </summary>
         private void OnisReadyOperationCompleted(object arg) {
             if ((this.isReadyCompleted != null)) {
@@ -437,7 +437,7 @@
         }
         
         /// <summary>
-        /// Delivers the version result to cd as a getVersionCompletedEventArgs.
+        /// Delivers the version result to getVersionCompleted as a getVersionCompletedEventArgs.
         /// </summary>
         private void OngetVersionOperationCompleted(object arg) {
             if ((this.getVersionCompleted != null)) {
@@ -489,7 +489,7 @@
         }
         
         /// <summary>
-        /// Passes the logging outcome to ce as a logRxCompletedEventArgs.
+        /// Passes the logging outcome to logRxCompleted as a logRxCompletedEventArgs.
         /// </summary>
         private void OnlogRxOperationCompleted(object arg) {
             if ((this.logRxCompleted != null)) {
@@ -544,7 +544,7 @@
         }
         
         /// <summary>
-        /// Forwards the source list result to cf.
+        /// Forwards the source list result to getCustomFormularySourceListCompleted.
         /// </summary>
         private void OngetCustomFormularySourceListOperationCompleted(object arg) {
             if ((this.getCustomFormularySourceListCompleted != null)) {
@@ -599,7 +599,7 @@
         }
         
         /// <summary>
-        /// Forwards the finished formulary list to cg.
+        /// Forwards the finished formulary list to getCustomFormularyListCompleted.
         /// </summary>
         private void OngetCustomFormularyListOperationCompleted(object arg) {
             if ((this.getCustomFormularyListCompleted != null)) {
@@ -653,7 +653,7 @@
         }
         
         /// <summary>
-        /// Passes the finished note list to ch.
+        /// Passes the finished note list to getCustomFormularyNoteListCompleted.
         /// </summary>
         private void OngetCustomFormularyNoteListOperationCompleted(object arg) {
             if ((this.getCustomFormularyNoteListCompleted != null)) {
@@ -708,7 +708,7 @@
         }
         
         /// <summary>
-        /// Forwards the finished status list to ci.
+        /// Forwards the finished status list to getCustomFormularyStatusListCompleted.
         /// </summary>
         private void OngetCustomFormularyStatusListOperationCompleted(object arg) {
             if ((this.getCustomFormularyStatusListCompleted != null)) {
@@ -768,7 +768,7 @@
         }
         
         /// <summary>
-        /// Forwards the finished drug list to cj.
+        /// Forwards the finished drug list to getDrugListByCustomFormularyCompleted.
         /// </summary>
         private void OngetDrugListByCustomFormularyOperationCompleted(object arg) {
             if ((this.getDrugListByCustomFormularyCompleted != null)) {
