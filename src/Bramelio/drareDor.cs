@@ -337,7 +337,7 @@ namespace Bramelio
 
                     LastIndent = level;
                 }
-                s += IndentTag(LastIndent, level);
+                s += IndentTag(LastIndent, 1);
 
             }
 
@@ -799,10 +799,15 @@ namespace Bramelio
 
         /// <summary>
         /// Completion handler for the async query started in Committed; replaces the plan list and
-        /// sets the eligibility status.
+        /// sets the eligibility status, or Unknown when the query failed.
         /// </summary>
         private void OnEligibilityComplete(object sender, eligibilityListCompletedEventArgs eventArgs)
         {
+            if (eventArgs.Error != null)
+            {
+                eligibilityStatus = EligibilityStatus.Unknown;
+                return;
+            }
             eligibilityList = eventArgs.Eligibility;
             SetEligibilityStatus(eventArgs.Status, eventArgs.isEligible);
         }
@@ -862,10 +867,11 @@ namespace Bramelio
             }
             catch (Exception e)
             {
-                // Errors go to the host as a local STATUS event and the plan list is emptied,
-                // while eligibilityStatus keeps the Pending set above.
+                // Errors go to the host as a local STATUS event, the plan list is emptied and
+                // eligibilityStatus drops to Unknown.
                 session.EventFireLocal("STATUS", "BririRio Error: " + e.Message);
                 Array.Resize(ref eligibilityList, 0);
+                eligibilityStatus = EligibilityStatus.Unknown;
             }
 
             if (debug)

@@ -43,7 +43,7 @@ public class EligibilityTests
     }
 
     [Fact]
-    public void AnUnreachableUrlFiresTheHostsStatusEvent()
+    public void AnUnreachableUrlFiresTheHostsStatusEventAndAsyncModeEndsUnknown()
     {
         var output = new StringWriter();
         var console = Console.Out;
@@ -57,6 +57,13 @@ public class EligibilityTests
             Console.SetOut(console);
         }
         Assert.StartsWith("[host event STATUS] BririRio Error: ", output.ToString());
+
+        var async = Stands.Start(url: null);
+        async.AsyncMode = true;
+        async.URL = "http://127.0.0.1:1/";
+        for (var i = 0; i < 200 && async.Eligibility == EligibilityStatus.Pending; i++)
+            Thread.Sleep(50);
+        Assert.Equal(EligibilityStatus.Unknown, async.Eligibility);
     }
 
     [Fact]
