@@ -15,14 +15,21 @@ public class EligibilityTests
         Assert.Equal("Success", drareDor.LastStatus);
     }
 
-    [Fact]
-    public void AsyncModeLoadsThePlansWhenTheReplyArrives()
+    /// <summary>drareDor in AsyncMode at url, once its eligibility is no longer Pending (or after 10 s).</summary>
+    static drareDor StartAsync(string url)
     {
         var drareDor = Stands.Start(url: null);
         drareDor.AsyncMode = true;
-        drareDor.URL = Stands.Url;
+        drareDor.URL = url;
         for (var i = 0; i < 200 && drareDor.Eligibility == EligibilityStatus.Pending; i++)
             Thread.Sleep(50);
+        return drareDor;
+    }
+
+    [Fact]
+    public void AsyncModeLoadsThePlansWhenTheReplyArrives()
+    {
+        var drareDor = StartAsync(Stands.Url);
         Assert.Equal(EligibilityStatus.Yes, drareDor.Eligibility);
         Assert.Equal(2, drareDor.GetFormularies().Length);
     }
@@ -57,13 +64,7 @@ public class EligibilityTests
             Console.SetOut(console);
         }
         Assert.StartsWith("[host event STATUS] BririRio Error: ", output.ToString());
-
-        var async = Stands.Start(url: null);
-        async.AsyncMode = true;
-        async.URL = "http://127.0.0.1:1/";
-        for (var i = 0; i < 200 && async.Eligibility == EligibilityStatus.Pending; i++)
-            Thread.Sleep(50);
-        Assert.Equal(EligibilityStatus.Unknown, async.Eligibility);
+        Assert.Equal(EligibilityStatus.Unknown, StartAsync("http://127.0.0.1:1/").Eligibility);
     }
 
     [Fact]
