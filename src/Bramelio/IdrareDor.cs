@@ -15,7 +15,7 @@ using System.Windows.Forms;
 //-------------------------------------------------------------------------------
 namespace Bramelio
 {
-	// Delegates for BririRio Progress
+	// Delegate for AutoMap progress
 	public delegate void AutoMapProgress( int percentComplete );
 
 	// Enums

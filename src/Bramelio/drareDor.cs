@@ -143,8 +143,6 @@ namespace Bramelio
             for (var i = 0; i < eligibilityList.Length; i++)
             {
                 var elig = eligibilityList[i];
-                // ReSharper disable once UnusedVariable
-                var f = eligibilityList[i].Formulary;
                 var formName = elig.planName ?? elig.planID;
                 formName = formName ?? "Plan #" + (i + 1);
                 formName += (elig.policyNumber == null) ? "" : " (" + elig.policyNumber + ")";
@@ -184,7 +182,7 @@ namespace Bramelio
             bririRio.Timeout = 20000;
             bririRio.EnableDecompression = true;
 
-            // These event handers are necessary for Async mode
+            // These event handlers are necessary for Async mode
             bririRio.eligibilityListCompleted += new eligibilityListCompletedEventHandler(OnEligibilityComplete);
 
             patientKinetics = new PatientKinetics();
@@ -229,7 +227,7 @@ namespace Bramelio
         {
             // Produces one output string per input code, in input order.
             var cnt = NDCCodes.Length;
-            var log = new string[cnt];
+            var result = new string[cnt];
             var drugs = new Drug[cnt];
 
             // Just converts the supplied NDC code to an array of Drug objects.
@@ -251,17 +249,17 @@ namespace Bramelio
                 // "0^Formulary Status Unknown". Otherwise the entry is "status^info", with the
                 // service's "unknown" text replaced by the same readable phrase.
                 if (!isValid[i] || fStat == null)
-                    log[i] = "0^Formulary Status Unknown";
+                    result[i] = "0^Formulary Status Unknown";
                 else
                 {
                     var f = fStat[i];
                     if (String.Equals(f.statusInfo, "unknown", StringComparison.CurrentCultureIgnoreCase))
                         f.statusInfo = "Formulary Status Unknown";
-                    log[i] = f.status + "^" + f.statusInfo;
+                    result[i] = f.status + "^" + f.statusInfo;
                 }
             }
 
-            return log;
+            return result;
         }
 
         // Not interop friendly
@@ -304,35 +302,35 @@ namespace Bramelio
             // Returns a list of each monograph in plain text as an HTML human-readable 
             var dr = DrugFromNDC(NDCCode, -1);
             // Resolved with index -1, so the Drug carries service IDs but no formulary.
-            var pi1 = bririRio.packageInsertListByDrug(dr, format, out status);
+            var inserts = bririRio.packageInsertListByDrug(dr, format, out status);
             var s = "";
             // In HTML mode only the section titled "preparations" has its text wrapped in PRE.
             var spre = (HTMLFormat) ? "<PRE>" : "";
             var epre = (HTMLFormat) ? "</PRE>" : "";
 
 
-            for (var i = 0; i < pi1.Length; i++)
+            for (var i = 0; i < inserts.Length; i++)
             {
 
                 // Each insert title is a top-level heading; its sections follow with headings one
                 // level below their indent.
-                s += HTag(0, true) + pi1[i].title + HTag(0, false);
-                var pis = pi1[i].PackageInsertSection;
+                s += HTag(0, true) + inserts[i].title + HTag(0, false);
+                var sections = inserts[i].PackageInsertSection;
                 // Indent restarts at 1 for every insert, and each section opens or closes lists
                 // relative to the section before it.
                 var LastIndent = 1;
                 var level = 1;
 
-                for (var j = 0; j < pis.Length; j++)
+                for (var j = 0; j < sections.Length; j++)
                 {
-                    var pre = String.Equals("preparations", pis[j].title, StringComparison.OrdinalIgnoreCase);
-                    level = pis[j].indentLevel;
+                    var pre = String.Equals("preparations", sections[j].title, StringComparison.OrdinalIgnoreCase);
+                    level = sections[j].indentLevel;
                     s += IndentTag(LastIndent, level) +
                             HTag(level + 1, true) +
-                            pis[j].title +
+                            sections[j].title +
                             HTag(level + 1, false) +
                             (pre ? spre : "") +
-                            pis[j].piText +
+                            sections[j].piText +
                             (pre ? epre : "");
 
                     LastIndent = level;
@@ -367,11 +365,11 @@ namespace Bramelio
             if (drg.routedMedID == 0)
                 return "";
 
-            var dream = bririRio.pediatricDosageGuidelineListByDrug(drg, out status);
+            var guidelines = bririRio.pediatricDosageGuidelineListByDrug(drg, out status);
 
             var s = "";
 
-            for (var i = 0; i < dream.Length; i++)
+            for (var i = 0; i < guidelines.Length; i++)
             {
                 // The drug-name header is written only before the first guideline, so a drug
                 // without guidelines yields an empty string.
@@ -383,10 +381,10 @@ namespace Bramelio
                 // Guidelines are numbered from 1, and each lists age category, indications,
                 // reference and regimen under bold labels or on new lines.
                 s += ((HTMLFormat) ? "<P><P><H2>" : "\r\n\r\n") + "Dosage GuideLine #" + (i + 1) +
-                     ((HTMLFormat) ? "</H2>" : "") + bg + "Age Category: " + eb + dream[i].ageCategory + bg +
-                     "Indications: " + eb + dream[i].indications + bg +
-                     "Reference: " + eb + dream[i].reference + bg +
-                     "Regimen: " + eb + dream[i].regimen;
+                     ((HTMLFormat) ? "</H2>" : "") + bg + "Age Category: " + eb + guidelines[i].ageCategory + bg +
+                     "Indications: " + eb + guidelines[i].indications + bg +
+                     "Reference: " + eb + guidelines[i].reference + bg +
+                     "Regimen: " + eb + guidelines[i].regimen;
 
             }
 
@@ -397,13 +395,11 @@ namespace Bramelio
         {
             // Turn our pipe delimited string into a SafetyRequest object.
             var SafetyRequest = BuildSafetyRequest(InteractionTypes, FormularyIndex);
-            // Single Item Array
-            var dl = new[] { DrugFromNDC(NDCCode, FormularyIndex) };
-            // Exam the interactions of our preferred generic drug alongside our current deugs
-            var log = bririRio.prospectiveSafetyCheckByDrug(DrugFromNDC(NDCCode, FormularyIndex), SafetyRequest, true, true, 0, false, 0, false, out status);
+            // Examine the interactions of our preferred generic drug alongside our current drugs
+            var response = bririRio.prospectiveSafetyCheckByDrug(DrugFromNDC(NDCCode, FormularyIndex), SafetyRequest, true, true, 0, false, 0, false, out status);
 
             // Populate our return values.
-            var cnt = log.SafetySummary.Length;
+            var cnt = response.SafetySummary.Length;
             // Returns null, not an empty array, when the service gives no summaries.
             if (cnt == 0)
                 return null;
@@ -412,7 +408,7 @@ namespace Bramelio
             var endVal = 0;
             for (var i = 0; i < cnt; i++)
             {
-                var ss = log.SafetySummary[i];
+                var ss = response.SafetySummary[i];
 
                 // Summaries whose drug has no routed med ID are skipped.
                 if (ss.Drug.routedMedID == 0)
@@ -488,10 +484,10 @@ namespace Bramelio
 
             // Each detail's interaction arrays are null when absent, so every kind is tested
             // before it is added with its own severity.
-            var log = bririRio.safetyCheckDrugList(drl, SafetyRequest, false, false, 0, false, 0, false, out status);
-            for (var i = 0; i < log.SafetyDetail.Length; i++)
+            var response = bririRio.safetyCheckDrugList(drl, SafetyRequest, false, false, 0, false, 0, false, out status);
+            for (var i = 0; i < response.SafetyDetail.Length; i++)
             {
-                var dlt = log.SafetyDetail[i];
+                var dlt = response.SafetyDetail[i];
 
                 if (dlt.Drug2AgeInteraction != null)
                     for (var j = 0; j < dlt.Drug2AgeInteraction.Length; j++)
@@ -555,60 +551,60 @@ namespace Bramelio
             // Each host line carries an ID in piece 2 and '~'-separated NDCs in piece 4.
             var str = session.CallRPCText("CIAOZSM GETPOI", 0);
             var loc = StringToArray(str, true);
-            var sms = new string[loc.Length];
+            var routedMeds = new string[loc.Length];
 
             var lastPerc = -1;
             var nums = loc.Length - 1;
             for (var i = 0; i < loc.Length; i++)
             {
-                var tmp = Piece(loc[i], '^', 4).Split(new[] { '~' });
+                var ndcs = Piece(loc[i], '^', 4).Split(new[] { '~' });
                 // Overwrites each line with its piece-2 ID, so loc becomes the key list sent back.
                 loc[i] = Piece(loc[i], '^', 2);
-                var tmo = 0;
-                sms[i] = "";
+                var routedMedID = 0;
+                routedMeds[i] = "";
 
                 var used = new ArrayList();
 
                 // Each NDC is resolved without a formulary; unresolved codes and repeats of a
                 // routed med within the record are dropped, building "id~generic|id~generic".
-                for (var j = 0; j < tmp.Length; j++)
+                for (var j = 0; j < ndcs.Length; j++)
                 {
-                    if (tmp[j] == "")
+                    if (ndcs[j] == "")
                         continue;
                     Drug dl;
                     try
                     {
-                        dl = DrugFromNDC(tmp[j], -1);
+                        dl = DrugFromNDC(ndcs[j], -1);
                     }
                     catch
                     {
-                        dl = DrugFromNDC(tmp[j], -1);
+                        dl = DrugFromNDC(ndcs[j], -1);
                     }
 
-                    tmo = dl.routedMedID;
-                    if (tmo == 0 || used.Contains(tmo))
+                    routedMedID = dl.routedMedID;
+                    if (routedMedID == 0 || used.Contains(routedMedID))
                         continue;
 
-                    used.Add(tmo);
+                    used.Add(routedMedID);
 
-                    sms[i] += ((sms[i] == "") ? "" : "|") + tmo + "~" + dl.routedMedDescription;
+                    routedMeds[i] += ((routedMeds[i] == "") ? "" : "|") + routedMedID + "~" + dl.routedMedDescription;
                 }
 
                 if (callback != null)
                 {
                     // Percent is i*100/(count-1), e.g. five records report 0, 25, 50, 75, 100, and
                     // one record reports 100; the callback fires only when the value changes.
-                    var a = (nums == 0) ? 100 : (i * 100) / nums;
-                    if (lastPerc != a)
+                    var perc = (nums == 0) ? 100 : (i * 100) / nums;
+                    if (lastPerc != perc)
                     {
-                        lastPerc = a;
+                        lastPerc = perc;
                         callback(lastPerc);
                     }
                 }
             }
 
-            // loc and sms are parallel by index and go back to the host together.
-            object[] args = { loc, sms };
+            // loc and routedMeds are parallel by index and go back to the host together.
+            object[] args = { loc, routedMeds };
             session.CallRPCStr("CIAOZSM SETSMID", args);
         }
 
@@ -656,7 +652,7 @@ namespace Bramelio
             sr.Formulary = GetFormulary(FormularyIndex);
 
             var arr = StringToArray(res);
-            var d1Arr = new Diagnosis[0];
+            var dxArr = new Diagnosis[0];
             var dgArr = new Drug[0];
             var prArr = new Procedure[0];
             var alArr = new Allergy[0];
@@ -671,11 +667,11 @@ namespace Bramelio
                 switch (arr[i].Substring(0, 1))
                 {
                     case "I":
-                        var d1Itm = new Diagnosis();
-                        d1Itm.ICD9 = res;
-                        var d1Cnt =  d1Arr.Length;
-                        Array.Resize(ref d1Arr, d1Cnt + 1);
-                        d1Arr[d1Cnt] = d1Itm;
+                        var dxItm = new Diagnosis();
+                        dxItm.ICD9 = res;
+                        var dxCnt =  dxArr.Length;
+                        Array.Resize(ref dxArr, dxCnt + 1);
+                        dxArr[dxCnt] = dxItm;
                         continue;
                     case "N":
                         var dgCnt =  dgArr.Length;
@@ -716,8 +712,8 @@ namespace Bramelio
 
             // Each array is assigned only when it has entries, otherwise that request field stays
             // unset.
-            if (d1Arr.Length > 0)
-                sr.Diagnosis = d1Arr;
+            if (dxArr.Length > 0)
+                sr.Diagnosis = dxArr;
 
             if (dgArr.Length > 0)
                 sr.Drug = dgArr;
