@@ -109,9 +109,9 @@ namespace CIA_CSS
                 case "CIAOZSM SETSMID":
                     var args = (object[])Params;
                     var ids = (string[])args[0];
-                    var sms = (string[])args[1];
+                    var routedMeds = (string[])args[1];
                     for (var i = 0; i < ids.Length; i++)
-                        Mappings[ids[i]] = sms[i];
+                        Mappings[ids[i]] = routedMeds[i];
                     return "1";
             }
             throw new ArgumentException("Unknown RPC " + RPCName);
